@@ -14,7 +14,7 @@ namespace Project1024.Business.Entities
     /// </summary>
     [Serializable]
     [DataContract]
-    [CAttributeParentLookupField((object)enColModelScenario.ScenarioID, (object)enColModelScenario.Name)]
+    [CAttributeParentLookupField((object)enColModelScenario1024.ScenarioID, (object)enColModelScenario1024.Name)]
     public class CModelScenario1024 : CEModelScenario
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace Project1024.Business.Entities
         {
             get
             {
-                return enColModelScenario.ScenarioID;
+                return enColModelScenario1024.ScenarioID;
             }
         }
         public bool EntityIsIdentityKey
@@ -48,7 +48,7 @@ namespace Project1024.Business.Entities
         {
             get
             {
-                return enColModelScenario.Name;
+                return enColModelScenario1024.Name;
             }
         }
         public enCOfflineArchiveMode EntityArchiveMode

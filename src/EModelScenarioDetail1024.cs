@@ -1,9 +1,7 @@
 using System;
 using Dymaxium.Library.Attributes;
 using Dymaxium.Library.Entities;
-using Dymaxium.Library.Enums;
 using Dymaxium.Library.Utils;
-using Dymaxium.Library.Entities.Archiving;
 using Project1024.Business.Entities.Generated;
 
 namespace Project1024.Business.Entities

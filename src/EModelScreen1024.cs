@@ -1,7 +1,6 @@
 using System;
 using Dymaxium.Library.Attributes;
 using Dymaxium.Library.Entities;
-using Dymaxium.Library.Enums;
 using Dymaxium.Library.Utils;
 using Project1024.Business.Entities.Generated;
 

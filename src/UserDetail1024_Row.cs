@@ -1,12 +1,4 @@
-using Base;
-using Base.DAO;
-using Base.DAO.AS_SQLDAO;
-using Base.Business;
 using Base.Business.Entities;
-using Base.Util.Exceptions;
-using Base.Util.Exceptions.BusinessLogicExceptions;
-using Base.Util.Exceptions.UI;
-using Welravia.Reporting;
 
 
 namespace Project1024.Business.Entities

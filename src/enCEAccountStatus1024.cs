@@ -1,4 +1,3 @@
-using Base.Util;
 using System;
 
 

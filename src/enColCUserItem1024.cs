@@ -1,13 +1,5 @@
 using System;
-using Base;
-using Base.DAO;
-using Base.DAO.AS_SQLDAO;
-using Base.Business;
 using Base.Business.Entities;
-using Base.Util.Exceptions;
-using Base.Util.Exceptions.BusinessLogicExceptions;
-using Base.Util.Exceptions.UI;
-using Welravia.Reporting;
 
 
 namespace Project1024.Business.Entities

@@ -6,13 +6,10 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Welravia.Library;
-using Welravia.Library.Entities;
-using Welravia.Library.Attributes;
-using Welravia.Library.Utils;
-using Welravia.Library.DB;
+using Dymaxium.Library.Entities;
+using Dymaxium.Library.Attributes;
+using Dymaxium.Library.Utils;
 using Base.Business.Entities;
-using Base.Business.Entities.Generated;
 using Project1024.Business.Entities;
 
 

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Dymaxium.Library.Attributes;
 using Dymaxium.Library.Entities;
-using Dymaxium.Library.Entities.Archiving;
-using Dymaxium.Library.Enums;
 using Dymaxium.Library.Utils;
 using Dymaxium.Library.Security;
-using Dymaxium.Library.Security.Enums;
-using Dymaxium.Library.Exceptions;
 
 namespace Project1024.Business.Entities.Generated
 {
