@@ -10,13 +10,11 @@ namespace Dymaxium.Library.Attributes
 	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
 	public class CAttributeFieldSettingAttribute : Attribute
 	{
-		public string Column { get; private set; }
-		public string SelectColumn { get; private set; }
-
+		/// <summary>
+		/// The column names serve the maker's data layer, which is not here; nothing reads them.
+		/// </summary>
 		public CAttributeFieldSettingAttribute(string column, string selectColumn)
 		{
-			this.Column = column;
-			this.SelectColumn = selectColumn;
 		}
 	}
 }

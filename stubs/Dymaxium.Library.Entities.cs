@@ -7,7 +7,7 @@ using Dymaxium.Library.Utils;
 namespace Dymaxium.Library.Entities
 {
 	/// <summary>
-	/// How an entity's rows are archived. Default archives row by row; Block archives them together.
+	/// How an entity's rows are archived.
 	/// </summary>
 	public enum enArchiveMode : int
 	{

@@ -26,13 +26,11 @@ namespace WebApplication.SharedUtility.Attributes
 	[AttributeUsage(AttributeTargets.Class)]
 	public class CAttributeParentLookupFieldAttribute : Attribute
 	{
-		public object KeyField { get; private set; }
-		public object NameField { get; private set; }
-
+		/// <summary>
+		/// The fields serve the maker's web application, which is not here; nothing reads them.
+		/// </summary>
 		public CAttributeParentLookupFieldAttribute(object keyField, object nameField)
 		{
-			this.KeyField = keyField;
-			this.NameField = nameField;
 		}
 	}
 }
