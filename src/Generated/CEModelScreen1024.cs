@@ -212,7 +212,7 @@ using Project1024.Business.Entities;
         }
 
         /// <summary>
-        /// This name has no underscore, unlike the [ModelScreen1024] table used in the select text.
+        /// This name is the same as the [ModelScreen1024] table used in the select text.
         /// Keep it as is, because it is the archive table name.
         /// </summary>
         public virtual string ArchiveTable() {

@@ -112,7 +112,7 @@ namespace Project1024.Business.Entities.Generated
 		/// <returns>returns if archival is allowed for this entity</returns>
         public virtual bool ShouldArchive()
 		{
-			// Overridden in CEUserDetail1024, which sets the archive mode to Block.
+			// CEUserDetail1024 keeps this and overrides ArchiveMode instead, setting it to Block.
 			return true;
 		}
 
