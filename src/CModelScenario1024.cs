@@ -14,7 +14,7 @@ namespace Project1024.Business.Entities
     /// </summary>
     [Serializable]
     [DataContract]
-    [CAttributeParentLookupField((object)enColModelScenario1024.ScenarioID, (object)enColModelScenario1024.Name)]
+    [CAttributeParentLookupField(enColModelScenario1024.ScenarioID, enColModelScenario1024.Name)]
     public class CModelScenario1024 : CEModelScenario
     {
         /// <summary>

@@ -42,7 +42,7 @@ namespace Project1024.Business.Entities
         /// </summary>
         public override enArchiveMode ArchiveMode()
         {
-            return Dymaxium.Library.Entities.enArchiveMode.Block;
+            return enArchiveMode.Block;
         }
 
 		public CEUserDetail1024()

@@ -215,7 +215,7 @@ using Project1024.Business.Entities;
 	/// </summary>
 	public virtual void Sort(enColAccountStatus1024 sortcol) {
 	
-	    string colname = ((new itemType()) as CEAccountStatus1024Base).GetColumnName(sortcol);
+	    string colname = (new itemType()).GetColumnName(sortcol);
 	    CSortUtils.Sort<itemType>(this,colname);
 	
 	}

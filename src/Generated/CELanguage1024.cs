@@ -219,7 +219,7 @@ using Project1024.Business.Entities;
 	/// </summary>
 	public virtual void Sort(enColLanguage1024 sortcol) {
 	
-	    string colname = ((new itemType()) as CELanguage1024Base).GetColumnName(sortcol);
+	    string colname = (new itemType()).GetColumnName(sortcol);
 	    CSortUtils.Sort<itemType>(this,colname);
 	
 	}

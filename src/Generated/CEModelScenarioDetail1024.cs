@@ -254,7 +254,7 @@ using Project1024.Business.Entities;
 	/// </summary>
 	public virtual void Sort(enColModelScenarioDetail1024 sortcol) {
 	
-	    string colname = ((new itemType()) as CEModelScenarioDetail1024Base).GetColumnName(sortcol);
+	    string colname = (new itemType()).GetColumnName(sortcol);
 	    CSortUtils.Sort<itemType>(this,colname);
 	
 	}

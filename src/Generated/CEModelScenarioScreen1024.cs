@@ -264,7 +264,7 @@ using Project1024.Business.Entities;
 	/// </summary>
 	public virtual void Sort(enColModelScenarioScreen1024 sortcol) {
 	
-	    string colname = ((new itemType()) as CEModelScenarioScreen1024Base).GetColumnName(sortcol);
+	    string colname = (new itemType()).GetColumnName(sortcol);
 	    CSortUtils.Sort<itemType>(this,colname);
 	
 	}

@@ -272,7 +272,7 @@ using Project1024.Business.Entities;
 	/// </summary>
 	public virtual void Sort(enColModelScreen1024 sortcol) {
 	
-	    string colname = ((new itemType()) as CEModelScreen1024Base).GetColumnName(sortcol);
+	    string colname = (new itemType()).GetColumnName(sortcol);
 	    CSortUtils.Sort<itemType>(this,colname);
 	
 	}
