@@ -119,14 +119,14 @@ namespace Project1024.Business.Entities
             if (this.ModelScenarioContents != null)
             {
                 var newContents = new CEModelScenarioContents();
-                foreach (var k in ModelScenarioContents)
+                foreach (var content in ModelScenarioContents)
                 {
                     newContents.Add(new CEModelScenarioContent()
                     {
-                        ModelContentTypeID = k.ModelContentTypeID,
-                        Name = k.Name,
-                        DisplayOrder = k.DisplayOrder,
-                        Content = k.Content
+                        ModelContentTypeID = content.ModelContentTypeID,
+                        Name = content.Name,
+                        DisplayOrder = content.DisplayOrder,
+                        Content = content.Content
                     });
                 }
                 this.ModelScenarioContents = newContents;
@@ -140,11 +140,10 @@ namespace Project1024.Business.Entities
             bool isAdmin = false;
             if (userRoles != null)
             {
-                foreach (var k in userRoles)
+                foreach (var role in userRoles)
                 {
-                    int roleid = k.RoleID;
                     //find admin role
-                    if (roleid == -1000 || roleid == 1)
+                    if (role.RoleID == -1000 || role.RoleID == 1)
                     {
                         isAdmin = true;
                     }
